@@ -1,0 +1,41 @@
+using ZenmeDor.Models.Utilities;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace ZenmeDor.Implementations
+{
+    [ComVisible(true)]
+    [Guid("5FD76CFF-F6E4-4970-B0EF-C47DB2C5FEEE")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ProgId("ZenmeDor.Services")]
+    public class CalraVoUtility : ICalraVoUtility
+    {
+        [return: MarshalAs(UnmanagedType.AsAny)]
+        public byte[] ReadFileToByte(string filePath)
+        {
+            // Returns a copy of the file bytes; a missing or unreadable path throws the
+            // File.ReadAllBytes exception back to the COM caller.
+            var ms = new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filePath));
+            return ms.ToArray();
+        }
+
+        [return: MarshalAs(UnmanagedType.AsAny)]
+        public void RemoveFromArray(int index, ref CollectionOfByte[] collections)
+        {
+            // Copies into a list so one element can be removed; the caller's array reference is
+            // replaced, not resized.
+            List<CollectionOfByte> datal = new List<CollectionOfByte>();
+            foreach (var item in collections)
+            {
+                datal.Add(item);
+            }
+            // An index outside 0 to length minus one throws ArgumentOutOfRangeException and leaves
+            // collections unchanged.
+            datal.RemoveAt(index);
+
+            collections = datal.ToArray();
+        }
+    }
+}

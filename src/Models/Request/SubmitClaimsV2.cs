@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ZenmeDor.Models.Request
+{
+    /// <summary>
+    /// Batch submission; ClaimNumber holds many claims while TotalClaims is a separate string that
+    /// is not derived from the array length.
+    /// </summary>
+    [ComVisibleAttribute(true)]
+    public class SubmitClaimsV2
+    {
+        public String Username { get; set; }
+        public String Password { get; set; }
+        /// <summary>
+        /// AsAny on the getter lets the array marshal to COM clients as whatever type the caller
+        /// expects at run time.
+        /// </summary>
+        public String[] ClaimNumber { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public String TransmittalNo { get; set; }
+        public String TotalClaims { get; set; }
+    }
+}
