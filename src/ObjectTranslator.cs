@@ -58,7 +58,7 @@ namespace ZenmeDor
         /// matches the EClaimsService mapping, so keep the two in step when the token shape
         /// changes.
         /// </summary>
-        public static CalraVoDbService.APIAccessToken TranslateMedysDbRequestAccessToken(Models.Response.APIAccessToken serviceModel)
+        public static CalraVoDbService.APIAccessToken TranslateGarvenexDbRequestAccessToken(Models.Response.APIAccessToken serviceModel)
         {
             CalraVoDbService.APIAccessToken _response = new CalraVoDbService.APIAccessToken
             {
@@ -872,7 +872,7 @@ namespace ZenmeDor
                 LandlineNo = request.LandlineNo,
                 MobileNo = request.MobileNo,
                 PatientReferred = request.PatientReferred,
-                ReferredIHCPAccreCode = request.ReferralIHCPAccreCode,
+                ReferredIHCPAccreCode = request.ReferredIHCPAccreCode,
                 Disposition = request.Disposition,
                 ExpiredDate = request.ExpiredDate,
                 ExpiredTime = request.ExpiredTime,

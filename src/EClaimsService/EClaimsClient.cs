@@ -89,11 +89,11 @@ namespace ZenmeDor.EClaimsService {
         /// The APIAccessToken fields are strings exactly as the service sends them; none is parsed
         /// here.
         /// </summary>
-        public ZenmeDor.Models.Response.APIAccessToken GetAccessToken() {
+        public ZenmeDor.EClaimsService.APIAccessToken GetAccessToken() {
             return base.Channel.GetAccessToken();
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.APIAccessToken> GetAccessTokenAsync() {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.APIAccessToken> GetAccessTokenAsync() {
             return base.Channel.GetAccessTokenAsync();
         }
         
@@ -117,19 +117,19 @@ namespace ZenmeDor.EClaimsService {
         /// Most lookups take userName, password and requestKey as plain strings and pass them on
         /// per call; no state is kept between calls.
         /// </summary>
-        public ZenmeDor.EClaimSeries.PHClaimSeriesNo GetPHClaimsSeriesNo(string userName, string password, string requestKey) {
+        public ZenmeDor.EClaimsService.PHClaimSeriesNo GetPHClaimsSeriesNo(string userName, string password, string requestKey) {
             return base.Channel.GetPHClaimsSeriesNo(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.EClaimSeries.PHClaimSeriesNo> GetPHClaimsSeriesNoAsync(string userName, string password, string requestKey) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.PHClaimSeriesNo> GetPHClaimsSeriesNoAsync(string userName, string password, string requestKey) {
             return base.Channel.GetPHClaimsSeriesNoAsync(userName, password, requestKey);
         }
         
-        public ZenmeDor.HospitalList.Hospital[] SearchHospitals(string userName, string password, string requestKey) {
+        public ZenmeDor.EClaimsService.Hospital[] SearchHospitals(string userName, string password, string requestKey) {
             return base.Channel.SearchHospitals(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.HospitalList.Hospital[]> SearchHospitalsAsync(string userName, string password, string requestKey) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Hospital[]> SearchHospitalsAsync(string userName, string password, string requestKey) {
             return base.Channel.SearchHospitalsAsync(userName, password, requestKey);
         }
         
@@ -141,43 +141,43 @@ namespace ZenmeDor.EClaimsService {
             return base.Channel.GetTransmittalNoAsync(userName, password, requestKey);
         }
         
-        public ZenmeDor.ClaimStatus.ClaimStatus GetClaimStatus(string userName, string password, string requestKey) {
+        public ZenmeDor.EClaimsService.ClaimStatus GetClaimStatus(string userName, string password, string requestKey) {
             return base.Channel.GetClaimStatus(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.ClaimStatus.ClaimStatus> GetClaimStatusAsync(string userName, string password, string requestKey) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ClaimStatus> GetClaimStatusAsync(string userName, string password, string requestKey) {
             return base.Channel.GetClaimStatusAsync(userName, password, requestKey);
         }
         
-        public ZenmeDor.GetVoucherHeader.VoucherHeader[] GetVoucherHeader(string userName, string password, string requestKey) {
+        public ZenmeDor.EClaimsService.VoucherHeader[] GetVoucherHeader(string userName, string password, string requestKey) {
             return base.Channel.GetVoucherHeader(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.GetVoucherHeader.VoucherHeader[]> GetVoucherHeaderAsync(string userName, string password, string requestKey) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.VoucherHeader[]> GetVoucherHeaderAsync(string userName, string password, string requestKey) {
             return base.Channel.GetVoucherHeaderAsync(userName, password, requestKey);
         }
         
-        public ZenmeDor.GetVoucherClaim.VoucherClaim[] GetVoucherClaim(string userName, string password, string requestKey) {
+        public ZenmeDor.EClaimsService.VoucherClaim[] GetVoucherClaim(string userName, string password, string requestKey) {
             return base.Channel.GetVoucherClaim(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.GetVoucherClaim.VoucherClaim[]> GetVoucherClaimAsync(string userName, string password, string requestKey) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.VoucherClaim[]> GetVoucherClaimAsync(string userName, string password, string requestKey) {
             return base.Channel.GetVoucherClaimAsync(userName, password, requestKey);
         }
         
-        public ZenmeDor.GetVoucherPayee.VoucherPayee[] GetVoucherPayee(string userName, string password, string requestKey) {
+        public ZenmeDor.EClaimsService.VoucherPayee[] GetVoucherPayee(string userName, string password, string requestKey) {
             return base.Channel.GetVoucherPayee(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.GetVoucherPayee.VoucherPayee[]> GetVoucherPayeeAsync(string userName, string password, string requestKey) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.VoucherPayee[]> GetVoucherPayeeAsync(string userName, string password, string requestKey) {
             return base.Channel.GetVoucherPayeeAsync(userName, password, requestKey);
         }
         
-        public ZenmeDor.Models.Response.CaseRate[] SearchCaseRates(ZenmeDor.GetCaseRate.CaseRateParameter param) {
+        public ZenmeDor.EClaimsService.CaseRate[] SearchCaseRates(ZenmeDor.EClaimsService.CaseRateParameter param) {
             return base.Channel.SearchCaseRates(param);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.CaseRate[]> SearchCaseRatesAsync(ZenmeDor.GetCaseRate.CaseRateParameter param) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.CaseRate[]> SearchCaseRatesAsync(ZenmeDor.EClaimsService.CaseRateParameter param) {
             return base.Channel.SearchCaseRatesAsync(param);
         }
         
@@ -208,19 +208,19 @@ namespace ZenmeDor.EClaimsService {
             return base.Channel.SearchEmployerAsync(param);
         }
         
-        public ZenmeDor.CheckElig.Eligibility CheckMemberEligibility(ZenmeDor.EClaimsService.CheckEligibility param) {
+        public ZenmeDor.EClaimsService.Eligibility CheckMemberEligibility(ZenmeDor.EClaimsService.CheckEligibility param) {
             return base.Channel.CheckMemberEligibility(param);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.CheckElig.Eligibility> CheckMemberEligibilityAsync(ZenmeDor.EClaimsService.CheckEligibility param) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Eligibility> CheckMemberEligibilityAsync(ZenmeDor.EClaimsService.CheckEligibility param) {
             return base.Channel.CheckMemberEligibilityAsync(param);
         }
         
-        public ZenmeDor.SaveElig.Eligibility SaveMemberEligibility(ZenmeDor.EClaimsService.SaveEligibility param) {
+        public ZenmeDor.EClaimsService.Eligibility SaveMemberEligibility(ZenmeDor.EClaimsService.SaveEligibility param) {
             return base.Channel.SaveMemberEligibility(param);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.SaveElig.Eligibility> SaveMemberEligibilityAsync(ZenmeDor.EClaimsService.SaveEligibility param) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Eligibility> SaveMemberEligibilityAsync(ZenmeDor.EClaimsService.SaveEligibility param) {
             return base.Channel.SaveMemberEligibilityAsync(param);
         }
         
@@ -252,11 +252,11 @@ namespace ZenmeDor.EClaimsService {
             return base.Channel.SavePHClaimAsync(param);
         }
         
-        public ZenmeDor.SaveAdmissionDischargeDate.SaveAdmissionDischargeDate SaveAdmissionDischargeDate(ZenmeDor.EClaimsService.AdmissionDischargeDate param) {
+        public ZenmeDor.EClaimsService.SaveAdmissionDischargeDate SaveAdmissionDischargeDate(ZenmeDor.EClaimsService.AdmissionDischargeDate param) {
             return base.Channel.SaveAdmissionDischargeDate(param);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.SaveAdmissionDischargeDate.SaveAdmissionDischargeDate> SaveAdmissionDischargeDateAsync(ZenmeDor.EClaimsService.AdmissionDischargeDate param) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.SaveAdmissionDischargeDate> SaveAdmissionDischargeDateAsync(ZenmeDor.EClaimsService.AdmissionDischargeDate param) {
             return base.Channel.SaveAdmissionDischargeDateAsync(param);
         }
         
@@ -370,190 +370,190 @@ namespace ZenmeDor.EClaimsService {
             return base.Channel.GetFendavexDateTimeAsync();
         }
         
-        public ZenmeDor.Models.Response.Cf3CriteriaResponse[] GetCF3Criteria(string userName, string password, string requestKey) {
+        public ZenmeDor.EClaimsService.Cf3CriteriaResponse[] GetCF3Criteria(string userName, string password, string requestKey) {
             return base.Channel.GetCF3Criteria(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf3CriteriaResponse[]> GetCF3CriteriaAsync(string userName, string password, string requestKey) {
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf3CriteriaResponse[]> GetCF3CriteriaAsync(string userName, string password, string requestKey) {
             return base.Channel.GetCF3CriteriaAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.PhClaimReceiptHeader.ClaimReceiptHeader[] GetPHClaimReceiptHeader(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.ClaimReceiptHeader[] GetPHClaimReceiptHeader(string userName, string password, string requestKey)
         {
             return base.Channel.GetPHClaimReceiptHeader(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.PhClaimReceiptHeader.ClaimReceiptHeader[]> GetPHClaimReceiptHeaderAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ClaimReceiptHeader[]> GetPHClaimReceiptHeaderAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetPHClaimReceiptHeaderAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.PhClaimReceiptItems.PHClaimReceiptItem[] GetPHClaimReceiptItems(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.PHClaimReceiptItem[] GetPHClaimReceiptItems(string userName, string password, string requestKey)
         {
             return base.Channel.GetPHClaimReceiptItems(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.PhClaimReceiptItems.PHClaimReceiptItem[]> GetPHClaimReceiptItemsAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.PHClaimReceiptItem[]> GetPHClaimReceiptItemsAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetPHClaimReceiptItemsAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.MemberEligNoResponseDoc[] GetMemberEligNoResponseDoc(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.MemberEligNoResponseDoc[] GetMemberEligNoResponseDoc(string userName, string password, string requestKey)
         {
             return base.Channel.GetMemberEligNoResponseDoc(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.MemberEligNoResponseDoc[]> GetMemberEligNoResponseDocAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.MemberEligNoResponseDoc[]> GetMemberEligNoResponseDocAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetMemberEligNoResponseDocAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.ClaimsSupportDoc.ClaimSupportDoc[] GetClaimSupportDocs(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.ClaimSupportDoc[] GetClaimSupportDocs(string userName, string password, string requestKey)
         {
             return base.Channel.GetClaimSupportDocs(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.ClaimsSupportDoc.ClaimSupportDoc[]> GetClaimSupportDocsAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ClaimSupportDoc[]> GetClaimSupportDocsAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetClaimSupportDocsAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf3ParticularsDRGMEDResponse[] GetCF3ParticularsDRGMED(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf3ParticularsDRGMEDResponse[] GetCF3ParticularsDRGMED(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF3ParticularsDRGMED(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf3ParticularsDRGMEDResponse[]> GetCF3ParticularsDRGMEDAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf3ParticularsDRGMEDResponse[]> GetCF3ParticularsDRGMEDAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF3ParticularsDRGMEDAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf2DoctorsResponse[] GetCF2Doctors(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf2DoctorsResponse[] GetCF2Doctors(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2Doctors(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf2DoctorsResponse[]> GetCF2DoctorsAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf2DoctorsResponse[]> GetCF2DoctorsAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2DoctorsAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf3ParticularsXLSOResponse[] GetCF3ParticularsXLSO(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf3ParticularsXLSOResponse[] GetCF3ParticularsXLSO(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF3ParticularsXLSO(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf3ParticularsXLSOResponse[]> GetCF3ParticularsXLSOAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf3ParticularsXLSOResponse[]> GetCF3ParticularsXLSOAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF3ParticularsXLSOAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf3CourseWardResponse[] GetCF3CourseWard(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf3CourseWardResponse[] GetCF3CourseWard(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF3CourseWard(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf3CourseWardResponse[]> GetCF3CourseWardAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf3CourseWardResponse[]> GetCF3CourseWardAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF3CourseWardAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf2ProceduresResponse[] GetCF2Procedures(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf2ProceduresResponse[] GetCF2Procedures(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2Procedures(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf2ProceduresResponse[]> GetCF2ProceduresAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf2ProceduresResponse[]> GetCF2ProceduresAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2ProceduresAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf2FinalRVSResponse[] GetCF2FinalRVS(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf2FinalRVSResponse[] GetCF2FinalRVS(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2FinalRVS(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf2FinalRVSResponse[]> GetCF2FinalRVSAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf2FinalRVSResponse[]> GetCF2FinalRVSAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2FinalRVSAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf2FinalICDResponse[] GetCF2FinalICD(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf2FinalICDResponse[] GetCF2FinalICD(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2FinalICD(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf2FinalICDResponse[]> GetCF2FinalICDAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf2FinalICDResponse[]> GetCF2FinalICDAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2FinalICDAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.Models.Response.Cf2FinalDiagnosisResponse[] GetCF2FinalDiagnosis(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.Cf2FinalDiagnosisResponse[] GetCF2FinalDiagnosis(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2FinalDiagnosis(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.Cf2FinalDiagnosisResponse[]> GetCF2FinalDiagnosisAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Cf2FinalDiagnosisResponse[]> GetCF2FinalDiagnosisAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetCF2FinalDiagnosisAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.ClaimDoctors.ClaimDoctor[] GetClaimDoctors(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.ClaimDoctor[] GetClaimDoctors(string userName, string password, string requestKey)
         {
             return base.Channel.GetClaimDoctors(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.ClaimDoctors.ClaimDoctor[]> GetClaimDoctorsAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ClaimDoctor[]> GetClaimDoctorsAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetClaimDoctorsAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.SearchPHClaim.PHClaimResponse[] SearchPHClaim(ZenmeDor.EClaimsService.PHClaimParameter param)
+        public ZenmeDor.EClaimsService.PHClaimResponse[] SearchPHClaim(ZenmeDor.EClaimsService.PHClaimParameter param)
         {
             return base.Channel.SearchPHClaim(param);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.SearchPHClaim.PHClaimResponse[]> SearchPHClaimAsync(ZenmeDor.EClaimsService.PHClaimParameter param)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.PHClaimResponse[]> SearchPHClaimAsync(ZenmeDor.EClaimsService.PHClaimParameter param)
         {
             return base.Channel.SearchPHClaimAsync(param);
         }
 
-        public ZenmeDor.ClaimInquiry.ClaimsInquiry[] SearchClaimsInquiry(ZenmeDor.EClaimsService.ClaimsInquiryParameter param)
+        public ZenmeDor.EClaimsService.ClaimsInquiry[] SearchClaimsInquiry(ZenmeDor.EClaimsService.ClaimsInquiryParameter param)
         {
             return base.Channel.SearchClaimsInquiry(param);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.ClaimInquiry.ClaimsInquiry[]> SearchClaimsInquiryAsync(ZenmeDor.EClaimsService.ClaimsInquiryParameter param)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ClaimsInquiry[]> SearchClaimsInquiryAsync(ZenmeDor.EClaimsService.ClaimsInquiryParameter param)
         {
             return base.Channel.SearchClaimsInquiryAsync(param);
         }
 
-        public ZenmeDor.ClaimDetail.ClaimDetails GetClaimDetails(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.ClaimDetails GetClaimDetails(string userName, string password, string requestKey)
         {
             return base.Channel.GetClaimDetails(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.ClaimDetail.ClaimDetails> GetClaimDetailsAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ClaimDetails> GetClaimDetailsAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetClaimDetailsAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.CaseRate.ICD GetICDbyICDCode(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.ICD GetICDbyICDCode(string userName, string password, string requestKey)
         {
             return base.Channel.GetICDbyICDCode(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.CaseRate.ICD> GetICDbyICDCodeAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ICD> GetICDbyICDCodeAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetICDbyICDCodeAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.CaseRate.RVS GetRVSbyRVSCode(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.RVS GetRVSbyRVSCode(string userName, string password, string requestKey)
         {
             return base.Channel.GetRVSbyRVSCode(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.CaseRate.RVS> GetRVSbyRVSCodeAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.RVS> GetRVSbyRVSCodeAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetRVSbyRVSCodeAsync(userName, password, requestKey);
         }
@@ -561,12 +561,12 @@ namespace ZenmeDor.EClaimsService {
         /// <summary>
         /// Takes no requestKey, unlike the per-claim lookups, so it returns the full list.
         /// </summary>
-        public ZenmeDor.Models.Response.CaseRates[] GetCaseRate(string userName, string password)
+        public ZenmeDor.EClaimsService.CaseRates[] GetCaseRate(string userName, string password)
         {
             return base.Channel.GetCaseRate(userName, password);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.CaseRates[]> GetCaseRateAsync(string userName, string password)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.CaseRates[]> GetCaseRateAsync(string userName, string password)
         {
             return base.Channel.GetCaseRateAsync(userName, password);
         }
@@ -591,12 +591,12 @@ namespace ZenmeDor.EClaimsService {
             return base.Channel.GetPatientDispositionAsync(userName, password);
         }
 
-        public ZenmeDor.Models.Response.BenefitCode[] GetBenefitCodeList(string userName, string password)
+        public ZenmeDor.EClaimsService.BenefitCode[] GetBenefitCodeList(string userName, string password)
         {
             return base.Channel.GetBenefitCodeList(userName, password);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.Response.BenefitCode[]> GetBenefitCodeListAsync(string userName, string password)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.BenefitCode[]> GetBenefitCodeListAsync(string userName, string password)
         {
             return base.Channel.GetBenefitCodeListAsync(userName, password);
         }
@@ -611,32 +611,32 @@ namespace ZenmeDor.EClaimsService {
             return base.Channel.GetMembershipTypeAsync(userName, password);
         }
 
-        public ZenmeDor.DocumentType.DocumentType[] GetPHDocumentType(string userName, string password)
+        public ZenmeDor.EClaimsService.DocumentType[] GetPHDocumentType(string userName, string password)
         {
             return base.Channel.GetPHDocumentType(userName, password);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.DocumentType.DocumentType[]> GetPHDocumentTypeAsync(string userName, string password)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.DocumentType[]> GetPHDocumentTypeAsync(string userName, string password)
         {
             return base.Channel.GetPHDocumentTypeAsync(userName, password);
         }
 
-        public ZenmeDor.Relationship.Relationship[] GetRelationshipList(string userName, string password)
+        public ZenmeDor.EClaimsService.Relationship[] GetRelationshipList(string userName, string password)
         {
             return base.Channel.GetRelationshipList(userName, password);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Relationship.Relationship[]> GetRelationshipListAsync(string userName, string password)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.Relationship[]> GetRelationshipListAsync(string userName, string password)
         {
             return base.Channel.GetRelationshipListAsync(userName, password);
         }
 
-        public ZenmeDor.Models.SubmitToEClaimsResponse SubmitToEclaims(ZenmeDor.EClaimsService.SubmitToEClaims param)
+        public ZenmeDor.EClaimsService.SubmitToEClaimsResponse SubmitToEclaims(ZenmeDor.EClaimsService.SubmitToEClaims param)
         {
             return base.Channel.SubmitToEclaims(param);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.Models.SubmitToEClaimsResponse> SubmitToEclaimsAsync(ZenmeDor.EClaimsService.SubmitToEClaims param)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.SubmitToEClaimsResponse> SubmitToEclaimsAsync(ZenmeDor.EClaimsService.SubmitToEClaims param)
         {
             return base.Channel.SubmitToEclaimsAsync(param);
         }
@@ -651,32 +651,32 @@ namespace ZenmeDor.EClaimsService {
             return base.Channel.GetHMOTypeAsync(userName, password);
         }
 
-        public ZenmeDor.IsAlreadyReSubmitted.IsAlreadyReSubmitted IsAlreadyResubmitted(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.IsAlreadyReSubmitted IsAlreadyResubmitted(string userName, string password, string requestKey)
         {
             return base.Channel.IsAlreadyResubmitted(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.IsAlreadyReSubmitted.IsAlreadyReSubmitted> IsAlreadyResubmittedAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.IsAlreadyReSubmitted> IsAlreadyResubmittedAsync(string userName, string password, string requestKey)
         {
             return base.Channel.IsAlreadyResubmittedAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.ClaimsSupportDoc.ClaimSupportDoc[] GetResubmitClaimSupportDocs(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.ClaimSupportDoc[] GetResubmitClaimSupportDocs(string userName, string password, string requestKey)
         {
             return base.Channel.GetResubmitClaimSupportDocs(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.ClaimsSupportDoc.ClaimSupportDoc[]> GetResubmitClaimSupportDocsAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ClaimSupportDoc[]> GetResubmitClaimSupportDocsAsync(string userName, string password, string requestKey)
         {
             return base.Channel.GetResubmitClaimSupportDocsAsync(userName, password, requestKey);
         }
 
-        public ZenmeDor.ReturnClaimDetail.ReturnClaimDetails[] ReturnedClaimDetail(string userName, string password, string requestKey)
+        public ZenmeDor.EClaimsService.ReturnClaimDetails[] ReturnedClaimDetail(string userName, string password, string requestKey)
         {
             return base.Channel.ReturnedClaimDetail(userName, password, requestKey);
         }
         
-        public System.Threading.Tasks.Task<ZenmeDor.ReturnClaimDetail.ReturnClaimDetails[]> ReturnedClaimDetailAsync(string userName, string password, string requestKey)
+        public System.Threading.Tasks.Task<ZenmeDor.EClaimsService.ReturnClaimDetails[]> ReturnedClaimDetailAsync(string userName, string password, string requestKey)
         {
             return base.Channel.ReturnedClaimDetailAsync(userName, password, requestKey);
         }

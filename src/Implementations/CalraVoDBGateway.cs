@@ -21,7 +21,7 @@ namespace ZenmeDor.Implementations
         /// </summary>
         readonly ICalraVoDB _serviceClient = ServiceManager.CreateServiceClient<ICalraVoDB>("BasicHttpBinding_ICalraVoDB");
 
-        public bool RenewToken(APIAccessToken token)
+        public bool RenewToken(Models.Response.APIAccessToken token)
         {
             // Task.Run moves the async call off the caller's thread, so blocking on Result does
             // not deadlock a UI or COM thread; service faults surface wrapped in
