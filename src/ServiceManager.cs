@@ -61,7 +61,7 @@ namespace ZenmeDor
                     else if (method.ReturnType.IsGenericType)
                     {
                         Func<object> operation = () => Call(synchronous, args);
-                        result = typeof(ServiceManager).GetMethod("RunTyped", BindingFlags.NonPublic | BindingFlags.Static)
+                        result = typeof(ServiceManager).GetMethod(nameof(RunTyped), BindingFlags.NonPublic | BindingFlags.Static)
                             .MakeGenericMethod(method.ReturnType.GetGenericArguments()[0])
                             .Invoke(null, new object[] { operation });
                     }

@@ -106,8 +106,10 @@ namespace ZenmeDor.Tests
             Assert.Equal("RR above 30", _gateway.GetCF3Criteria(UserName, Password, claim).Single().Criteria);
             Assert.Equal("AMOXICILLIN", _gateway.GetCF3ParticularsDRGMED(UserName, Password, claim).Single().GenericName);
             Assert.Equal("CHEST X-RAY", _gateway.GetCF3ParticularsXLSO(UserName, Password, claim).Single().DiagnosticName);
-            Assert.Equal(new[] { "05-01-2026 CHEST X-RAY", "05-02-2026 Given AMOXICILLIN 500MG CAP x9" },
-                _gateway.GetCF3CourseWard(UserName, Password, claim).Select(c => c.CourseDate + " " + c.Findings + c.Action.Substring(c.Action.StartsWith("Given") ? 0 : c.Action.Length)));
+            Cf3CourseWardResponse[] course = _gateway.GetCF3CourseWard(UserName, Password, claim);
+            Assert.Equal(new[] { "05-01-2026", "05-02-2026" }, course.Select(c => c.CourseDate));
+            Assert.Equal(new[] { "CHEST X-RAY", "" }, course.Select(c => c.Findings));
+            Assert.Equal("Given AMOXICILLIN 500MG CAP x9", course[1].Action);
             Assert.Equal("soa.pdf", _gateway.GetClaimSupportDocs(UserName, Password, claim).Single().DocumentFileName);
             ClaimReceiptHeader receipt = _gateway.GetPHClaimReceiptHeader(UserName, Password, claim).Single();
             Assert.Equal(new[] { "OR-1001", "1", "1250.50" }, new[] { receipt.ReceiptNumber, receipt.Quantity, receipt.Amount });
