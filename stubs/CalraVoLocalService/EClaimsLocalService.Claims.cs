@@ -21,6 +21,16 @@ namespace CalraVoLocalService
         /// </summary>
         private const int SinglePeriodDays = 90;
 
+        private const string StayRule = "Admission and discharge dates must be " + DateFormat + ", discharge not before admission.";
+
+        /// <summary>
+        /// Whether both dates of a stay were read and the discharge is not before the admission.
+        /// </summary>
+        private static bool IsStay(DateTime? admission, DateTime? discharge)
+        {
+            return admission != null && discharge != null && discharge >= admission;
+        }
+
         #region Eligibility
         /// <summary>
         /// IsOK is YES when the member is on record, has paid 3 of the 6 months before the stay
@@ -314,9 +324,9 @@ namespace CalraVoLocalService
         {
             Claim claim = _state.KeptClaim(param.MLUserName, param.MLPassword, param.ClaimNo);
             DateTime? admission = ParseDate(param.AdmissionDate), discharge = ParseDate(param.DischargeDate);
-            if (admission == null || discharge == null || discharge < admission)
+            if (!IsStay(admission, discharge))
             {
-                return new SaveAdmissionDischargeDate { isSuccess = "NO", DocumentRequired = "NO", Remarks = "Admission and discharge dates must be " + DateFormat + ", discharge not before admission." };
+                return new SaveAdmissionDischargeDate { isSuccess = "NO", DocumentRequired = "NO", Remarks = StayRule };
             }
             claim.Eligibility.AdmissionDate = param.AdmissionDate;
             claim.Eligibility.DischargeDate = param.DischargeDate;

@@ -193,9 +193,9 @@ namespace CalraVoLocalService
                 return new SubmitToEClaimsResponse { isOK = "NO", RejectCode = "PIN-NOT-FOUND", RejectDescription = "Member PIN " + param.PIN + " is not on record." };
             }
             DateTime? admission = ParseDate(param.AdmissionDate), discharge = ParseDate(param.DischargeDate);
-            if (admission == null || discharge == null || discharge < admission)
+            if (!IsStay(admission, discharge))
             {
-                return new SubmitToEClaimsResponse { isOK = "NO", RejectCode = "BAD-DATES", RejectDescription = "Admission and discharge dates must be " + DateFormat + ", discharge not before admission." };
+                return new SubmitToEClaimsResponse { isOK = "NO", RejectCode = "BAD-DATES", RejectDescription = StayRule };
             }
             Claim claim = OpenClaim(new SaveEligibility
             {
