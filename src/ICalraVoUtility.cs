@@ -13,7 +13,7 @@ namespace ZenmeDor
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICalraVoUtility
     {
-        [DispId(0)][return: MarshalAs(UnmanagedType.AsAny)] byte[] ReadFileToByte(string filePath);
+        [DispId(0)][return: MarshalAs(UnmanagedType.SafeArray)] byte[] ReadFileToByte(string filePath);
         /// <summary>
         /// The array is passed by reference so the shortened copy replaces the caller's variable.
         /// </summary>

@@ -39,18 +39,18 @@ namespace ZenmeDor
         /// <summary>
         /// Array results are marshalled back to the late-bound caller as whole arrays.
         /// </summary>
-        [DispId(9)][return: MarshalAs(UnmanagedType.AsAny)] Hospital[] SearchHospital(string userName, string password, string requestKey);
+        [DispId(9)][return: MarshalAs(UnmanagedType.SafeArray)] Hospital[] SearchHospital(string userName, string password, string requestKey);
         [DispId(10)]string GetTransmittalNo(string userName, string password, string requestKey);
         [DispId(11)]ClaimStatus GetClaimStatus(string userName, string password, string requestKey);
-        [DispId(12)][return: MarshalAs(UnmanagedType.AsAny)] VoucherHeader[] GetVoucherHeader(string userName, string password, string requestKey);
-        [DispId(13)][return: MarshalAs(UnmanagedType.AsAny)] VoucherClaim[] GetVoucherClaim(string userName, string password, string requestKey);
-        [DispId(14)][return: MarshalAs(UnmanagedType.AsAny)] VoucherPayee[] GetVoucherPayee(string userName, string password, string requestKey);
-        [DispId(15)][return: MarshalAs(UnmanagedType.AsAny)] CaseRate[] SearchCaseRate(CaseRateParameter param);
+        [DispId(12)][return: MarshalAs(UnmanagedType.SafeArray)] VoucherHeader[] GetVoucherHeader(string userName, string password, string requestKey);
+        [DispId(13)][return: MarshalAs(UnmanagedType.SafeArray)] VoucherClaim[] GetVoucherClaim(string userName, string password, string requestKey);
+        [DispId(14)][return: MarshalAs(UnmanagedType.SafeArray)] VoucherPayee[] GetVoucherPayee(string userName, string password, string requestKey);
+        [DispId(15)][return: MarshalAs(UnmanagedType.SafeArray)] CaseRate[] SearchCaseRate(CaseRateParameter param);
         /// <summary>
         /// Attributes are split over lines here, but the DispId still applies to the method below.
         /// </summary>
         [DispId(16)]
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         string[] SaveIsClaimReady(string userName, string password, string requestKey);
         [DispId(17)]string CheckSinglePeriod(SinglePeriodParameter param);
         [DispId(18)]string SearchEmployer(EmployerParameter param);
@@ -72,23 +72,23 @@ namespace ZenmeDor
         [DispId(31)]string SaveCF3Criteria(CF3Criteria param);
         [DispId(32)]string SaveCF3ParticularsDRGMED(CF3ParticularsDRGMED param);
         [DispId(33)]string SaveCF3ParticularsXLSO(CF3ParticularsXLSO param);
-        [DispId(34)][return: MarshalAs(UnmanagedType.AsAny)] ClaimDoctor[] GetClaimDoctors(string userName, string password, string requestKey);
-        [DispId(35)][return: MarshalAs(UnmanagedType.AsAny)] Cf2FinalDiagnosisResponse[] GetCF2FinalDiagnosis(string userName, string password, string requestKey);
-        [DispId(36)][return: MarshalAs(UnmanagedType.AsAny)] Cf2FinalICDResponse[] GetCF2FinalICD(string userName, string password, string requestKey);
-        [DispId(37)][return: MarshalAs(UnmanagedType.AsAny)] Cf2FinalRVSResponse[] GetCF2FinalRVS(string userName, string password, string requestKey);
-        [DispId(38)][return: MarshalAs(UnmanagedType.AsAny)] Cf2ProceduresResponse[] GetCF2Procedures(string userName, string password, string requestKey);
-        [DispId(39)][return: MarshalAs(UnmanagedType.AsAny)] Cf3CourseWardResponse[] GetCF3CourseWard(string userName, string password, string requestKey);
-        [DispId(40)][return: MarshalAs(UnmanagedType.AsAny)] Cf3ParticularsXLSOResponse[] GetCF3ParticularsXLSO(string userName, string password, string requestKey);
+        [DispId(34)][return: MarshalAs(UnmanagedType.SafeArray)] ClaimDoctor[] GetClaimDoctors(string userName, string password, string requestKey);
+        [DispId(35)][return: MarshalAs(UnmanagedType.SafeArray)] Cf2FinalDiagnosisResponse[] GetCF2FinalDiagnosis(string userName, string password, string requestKey);
+        [DispId(36)][return: MarshalAs(UnmanagedType.SafeArray)] Cf2FinalICDResponse[] GetCF2FinalICD(string userName, string password, string requestKey);
+        [DispId(37)][return: MarshalAs(UnmanagedType.SafeArray)] Cf2FinalRVSResponse[] GetCF2FinalRVS(string userName, string password, string requestKey);
+        [DispId(38)][return: MarshalAs(UnmanagedType.SafeArray)] Cf2ProceduresResponse[] GetCF2Procedures(string userName, string password, string requestKey);
+        [DispId(39)][return: MarshalAs(UnmanagedType.SafeArray)] Cf3CourseWardResponse[] GetCF3CourseWard(string userName, string password, string requestKey);
+        [DispId(40)][return: MarshalAs(UnmanagedType.SafeArray)] Cf3ParticularsXLSOResponse[] GetCF3ParticularsXLSO(string userName, string password, string requestKey);
         [DispId(41)]ClaimDetails GetClaimDetails(string userName, string password, string requestKey);
-        [DispId(42)][return: MarshalAs(UnmanagedType.AsAny)] Cf2DoctorsResponse[] GetCF2Doctors(string userName, string password, string requestKey);
-        [DispId(43)][return: MarshalAs(UnmanagedType.AsAny)] Cf3ParticularsDRGMEDResponse[] GetCF3ParticularsDRGMED(string userName, string password, string requestKey);
-        [DispId(44)][return: MarshalAs(UnmanagedType.AsAny)] ClaimSupportDocResponse[] GetClaimSupportDocs(string userName, string password, string requestKey);
-        [DispId(45)][return: MarshalAs(UnmanagedType.AsAny)] Cf3CriteriaResponse[] GetCF3Criteria(string userName, string password, string requestKey);
-        [DispId(46)][return: MarshalAs(UnmanagedType.AsAny)] PHClaimResponse[] SearchPHClaim(PHClaimParameter param);
-        [DispId(47)][return: MarshalAs(UnmanagedType.AsAny)] ClaimsInquiry[] SearchClaimsInquiry(ClaimsInquiryParameter param);
-        [DispId(48)][return: MarshalAs(UnmanagedType.AsAny)] MemberEligNoResponseDoc[] GetMemberEligNoResponseDoc(string userName, string password, string requestKey);
-        [DispId(49)][return: MarshalAs(UnmanagedType.AsAny)] PHClaimReceiptItem[] GetPHClaimReceiptItems(string userName, string password, string requestKey);
-        [DispId(50)][return: MarshalAs(UnmanagedType.AsAny)] ClaimReceiptHeader[] GetPHClaimReceiptHeader(string userName, string password, string requestKey);
+        [DispId(42)][return: MarshalAs(UnmanagedType.SafeArray)] Cf2DoctorsResponse[] GetCF2Doctors(string userName, string password, string requestKey);
+        [DispId(43)][return: MarshalAs(UnmanagedType.SafeArray)] Cf3ParticularsDRGMEDResponse[] GetCF3ParticularsDRGMED(string userName, string password, string requestKey);
+        [DispId(44)][return: MarshalAs(UnmanagedType.SafeArray)] ClaimSupportDocResponse[] GetClaimSupportDocs(string userName, string password, string requestKey);
+        [DispId(45)][return: MarshalAs(UnmanagedType.SafeArray)] Cf3CriteriaResponse[] GetCF3Criteria(string userName, string password, string requestKey);
+        [DispId(46)][return: MarshalAs(UnmanagedType.SafeArray)] PHClaimResponse[] SearchPHClaim(PHClaimParameter param);
+        [DispId(47)][return: MarshalAs(UnmanagedType.SafeArray)] ClaimsInquiry[] SearchClaimsInquiry(ClaimsInquiryParameter param);
+        [DispId(48)][return: MarshalAs(UnmanagedType.SafeArray)] MemberEligNoResponseDoc[] GetMemberEligNoResponseDoc(string userName, string password, string requestKey);
+        [DispId(49)][return: MarshalAs(UnmanagedType.SafeArray)] PHClaimReceiptItem[] GetPHClaimReceiptItems(string userName, string password, string requestKey);
+        [DispId(50)][return: MarshalAs(UnmanagedType.SafeArray)] ClaimReceiptHeader[] GetPHClaimReceiptHeader(string userName, string password, string requestKey);
         [DispId(51)]ICD GetICDbyICDCode(string userName, string password, string requestKey);
         [DispId(52)]RVS GetRVSbyRVSCode(string userName, string password, string requestKey);
         #endregion
@@ -96,16 +96,16 @@ namespace ZenmeDor
         /// <summary>
         /// Constant lists take only userName and password, with no requestKey.
         /// </summary>
-        [DispId(53)][return: MarshalAs(UnmanagedType.AsAny)] CaseRates[] GetCaseRate(string userName, string password);
-        [DispId(54)][return: MarshalAs(UnmanagedType.AsAny)] Diagnostic[] GetDiagnosticTypeList(string userName, string password);
-        [DispId(55)][return: MarshalAs(UnmanagedType.AsAny)] PatientDisposition[] GetPatientDisposition(string userName, string password);
-        [DispId(56)][return: MarshalAs(UnmanagedType.AsAny)] BenefitCode[] GetBenefitCodeList(string userName, string password);
-        [DispId(57)][return: MarshalAs(UnmanagedType.AsAny)] MemberType[] GetMembershipType(string userName, string password);
-        [DispId(58)][return: MarshalAs(UnmanagedType.AsAny)] DocumentType[] GetPHDocumentType(string userName, string password);
-        [DispId(59)][return: MarshalAs(UnmanagedType.AsAny)] Relationship[] GetRelationshipList(string userName, string password);
+        [DispId(53)][return: MarshalAs(UnmanagedType.SafeArray)] CaseRates[] GetCaseRate(string userName, string password);
+        [DispId(54)][return: MarshalAs(UnmanagedType.SafeArray)] Diagnostic[] GetDiagnosticTypeList(string userName, string password);
+        [DispId(55)][return: MarshalAs(UnmanagedType.SafeArray)] PatientDisposition[] GetPatientDisposition(string userName, string password);
+        [DispId(56)][return: MarshalAs(UnmanagedType.SafeArray)] BenefitCode[] GetBenefitCodeList(string userName, string password);
+        [DispId(57)][return: MarshalAs(UnmanagedType.SafeArray)] MemberType[] GetMembershipType(string userName, string password);
+        [DispId(58)][return: MarshalAs(UnmanagedType.SafeArray)] DocumentType[] GetPHDocumentType(string userName, string password);
+        [DispId(59)][return: MarshalAs(UnmanagedType.SafeArray)] Relationship[] GetRelationshipList(string userName, string password);
         [DispId(60)]string UploadClaimSupportDocs(UploadClaimSupportDocs param);
         [DispId(61)]SubmitToEClaimsResponse SubmitToEclaims(SubmitToEClaims param);
-        [DispId(62)][return: MarshalAs(UnmanagedType.AsAny)] string[] GetHMOType(string userName, string password);
+        [DispId(62)][return: MarshalAs(UnmanagedType.SafeArray)] string[] GetHMOType(string userName, string password);
         /// <summary>
         /// Added after the V2 method, so it holds DispId 63 instead of a number next to it;
         /// renumbering would break callers bound by number.
@@ -113,8 +113,8 @@ namespace ZenmeDor
         [DispId(63)]string SubmitClaimV1(SubmitClaimsV2 param);
         [DispId(64)]IsAlreadyReSubmitted IsAlreadyResubmitted(string userName, string password, string requestKey);
         [DispId(65)]
-        [return: MarshalAs(UnmanagedType.AsAny)] ClaimSupportDocResponse[] GetResubmitClaimSupportDocs(string userName, string password, string requestKey);
-        [DispId(66)][return: MarshalAs(UnmanagedType.AsAny)] ReturnClaimDetails[] ReturnedClaimDetail(string userName, string password, string requestKey);
+        [return: MarshalAs(UnmanagedType.SafeArray)] ClaimSupportDocResponse[] GetResubmitClaimSupportDocs(string userName, string password, string requestKey);
+        [DispId(66)][return: MarshalAs(UnmanagedType.SafeArray)] ReturnClaimDetails[] ReturnedClaimDetail(string userName, string password, string requestKey);
         /// <summary>
         /// Resubmission calls run from DispId 64 to 70; keep their numbers when adding members and
         /// give new members the next free DispId.

@@ -13,7 +13,7 @@ namespace ZenmeDor.Implementations
     [ComVisible(true)]
     [Guid("C13765B1-3E44-4DA9-A29D-BD747735740D")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ProgId("ZenmeDor.Services")]
+    [ProgId("ZenmeDor.CalraVoDBGateway")]
     public class CalraVoDBGateway : ICalraVoDBGateway
     {
         /// <summary>

@@ -9,10 +9,10 @@ namespace ZenmeDor.Implementations
     [ComVisible(true)]
     [Guid("5FD76CFF-F6E4-4970-B0EF-C47DB2C5FEEE")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ProgId("ZenmeDor.Services")]
+    [ProgId("ZenmeDor.CalraVoUtility")]
     public class CalraVoUtility : ICalraVoUtility
     {
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public byte[] ReadFileToByte(string filePath)
         {
             // Returns a copy of the file bytes; a missing or unreadable path throws the

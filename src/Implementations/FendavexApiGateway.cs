@@ -78,12 +78,12 @@ namespace ZenmeDor.Implementations
             }
             catch (Exception ex)
             {
-                // The message keeps a fixed prefix, a newline, and then the exception text.
+                // The message keeps a fixed prefix, a newline, and then the wrapped fault's text.
                 // Callers that show or parse this string depend on that layout.
                 return new CombinedMultipleResponse()
                 {
                     IsSuccess = false,
-                    Message = string.Format("Failed to connect to CalraVo Local Service;\n{0}", ex.Message ?? ex.InnerException.Message)
+                    Message = string.Format("Failed to connect to CalraVo Local Service;\n{0}", ex.InnerException?.Message ?? ex.Message)
                 };
             }
         }
@@ -152,7 +152,7 @@ namespace ZenmeDor.Implementations
         /// Array results are converted element by element through ObjectTranslator into Models
         /// types before they are returned over COM.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Models.Response.Hospital[] SearchHospital(string userName, string password, string requestKey)
         {
             EClaimsService.Hospital[] response = Task.Run(async () =>
@@ -186,7 +186,7 @@ namespace ZenmeDor.Implementations
 
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public VoucherHeader[] GetVoucherHeader(string userName, string password, string requestKey)
         {
             EClaimsService.VoucherHeader[] response = Task.Run(async () =>
@@ -196,7 +196,7 @@ namespace ZenmeDor.Implementations
             VoucherHeader[] result = ObjectTranslator.TranslateResponseVoucherHeader(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public VoucherClaim[] GetVoucherClaim(string userName, string password, string requestKey)
         {
             EClaimsService.VoucherClaim[] response = Task.Run(async () =>
@@ -206,7 +206,7 @@ namespace ZenmeDor.Implementations
             VoucherClaim[] result = ObjectTranslator.TranslateResponseVoucherClaim(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public VoucherPayee[] GetVoucherPayee(string userName, string password, string requestKey)
         {
             EClaimsService.VoucherPayee[] response = Task.Run(async () =>
@@ -216,7 +216,7 @@ namespace ZenmeDor.Implementations
             VoucherPayee[] result = ObjectTranslator.TranslateResponseVoucherPayee(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public CaseRate[] SearchCaseRate(CaseRateParameter param)
         {
             EClaimsService.CaseRate[] response = Task.Run(async () =>
@@ -231,7 +231,7 @@ namespace ZenmeDor.Implementations
         /// TranslateResponseIsClaimReady. Whatever that translator does to the array is part of
         /// this method's result.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public string[] SaveIsClaimReady(string userName, string password, string requestKey)
         {
             string[] response = Task.Run(async () =>
@@ -411,7 +411,7 @@ namespace ZenmeDor.Implementations
             }).Result;
             return response;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public ClaimDoctor[] GetClaimDoctors(string userName, string password, string requestKey)
         {
             EClaimsService.ClaimDoctor[] response = Task.Run(async () =>
@@ -421,7 +421,7 @@ namespace ZenmeDor.Implementations
             ClaimDoctor[] result = ObjectTranslator.TranslateResponseClaimDoctor(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf2FinalDiagnosisResponse[] GetCF2FinalDiagnosis(string userName, string password, string requestKey)
         {
             EClaimsService.Cf2FinalDiagnosisResponse[] response = Task.Run(async () =>
@@ -431,7 +431,7 @@ namespace ZenmeDor.Implementations
             Cf2FinalDiagnosisResponse[] result = ObjectTranslator.TranslateResponseCf2FinalDiagnosis(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf2FinalICDResponse[] GetCF2FinalICD(string userName, string password, string requestKey)
         {
             EClaimsService.Cf2FinalICDResponse[] response = Task.Run(async () =>
@@ -441,7 +441,7 @@ namespace ZenmeDor.Implementations
             Cf2FinalICDResponse[] result = ObjectTranslator.TranslateResponseCf2FinalICD(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf2FinalRVSResponse[] GetCF2FinalRVS(string userName, string password, string requestKey)
         {
             EClaimsService.Cf2FinalRVSResponse[] response = Task.Run(async () =>
@@ -451,7 +451,7 @@ namespace ZenmeDor.Implementations
             Cf2FinalRVSResponse[] result = ObjectTranslator.TranslateResponseCf2FinalRVS(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf2ProceduresResponse[] GetCF2Procedures(string userName, string password, string requestKey)
         {
             EClaimsService.Cf2ProceduresResponse[] response = Task.Run(async () =>
@@ -461,7 +461,7 @@ namespace ZenmeDor.Implementations
             Cf2ProceduresResponse[] result = ObjectTranslator.TranslateResponseCf2Procedures(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf3CourseWardResponse[] GetCF3CourseWard(string userName, string password, string requestKey)
         {
             EClaimsService.Cf3CourseWardResponse[] response = Task.Run(async () =>
@@ -471,7 +471,7 @@ namespace ZenmeDor.Implementations
             Cf3CourseWardResponse[] result = ObjectTranslator.TranslateResponseCf3CourseWard(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf3ParticularsXLSOResponse[] GetCF3ParticularsXLSO(string userName, string password, string requestKey)
         {
             EClaimsService.Cf3ParticularsXLSOResponse[] response = Task.Run(async () =>
@@ -490,7 +490,7 @@ namespace ZenmeDor.Implementations
             ClaimDetails result = ObjectTranslator.TranslateResponseClaimDetails(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf2DoctorsResponse[] GetCF2Doctors(string userName, string password, string requestKey)
         {
             EClaimsService.Cf2DoctorsResponse[] response = Task.Run(async () =>
@@ -500,7 +500,7 @@ namespace ZenmeDor.Implementations
             Cf2DoctorsResponse[] result = ObjectTranslator.TranslateResponseCf2Doctors(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf3ParticularsDRGMEDResponse[] GetCF3ParticularsDRGMED(string userName, string password, string requestKey)
         {
             EClaimsService.Cf3ParticularsDRGMEDResponse[] response = Task.Run(async () =>
@@ -514,7 +514,7 @@ namespace ZenmeDor.Implementations
         /// This shares TranslateResponseClaimSupportDoc with GetResubmitClaimSupportDocs. Both map
         /// the service's ClaimSupportDoc to ClaimSupportDocResponse.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public ClaimSupportDocResponse[] GetClaimSupportDocs(string userName, string password, string requestKey)
         {
             EClaimsService.ClaimSupportDoc[] response = Task.Run(async () =>
@@ -524,7 +524,7 @@ namespace ZenmeDor.Implementations
             ClaimSupportDocResponse[] result = ObjectTranslator.TranslateResponseClaimSupportDoc(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Cf3CriteriaResponse[] GetCF3Criteria(string userName, string password, string requestKey)
         {
             EClaimsService.Cf3CriteriaResponse[] response = Task.Run(async () =>
@@ -534,7 +534,7 @@ namespace ZenmeDor.Implementations
             Cf3CriteriaResponse[] result = ObjectTranslator.TranslateResponseCf3Criteria(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public PHClaimResponse[] SearchPHClaim(PHClaimParameter param)
         {
             EClaimsService.PHClaimResponse[] response = Task.Run(async () =>
@@ -545,7 +545,7 @@ namespace ZenmeDor.Implementations
             PHClaimResponse[] result = ObjectTranslator.TranslateResponsePHClaim(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public ClaimsInquiry[] SearchClaimsInquiry(ClaimsInquiryParameter param)
         {
             EClaimsService.ClaimsInquiry[] response = Task.Run(async () =>
@@ -556,7 +556,7 @@ namespace ZenmeDor.Implementations
             ClaimsInquiry[] result = ObjectTranslator.TranslateResponseClaimsInquiry(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public MemberEligNoResponseDoc[] GetMemberEligNoResponseDoc(string userName, string password, string requestKey)
         {
             EClaimsService.MemberEligNoResponseDoc[] response = Task.Run(async () =>
@@ -567,7 +567,7 @@ namespace ZenmeDor.Implementations
             MemberEligNoResponseDoc[] result = ObjectTranslator.TranslateResponseMemberEligNoResponseDoc(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public PHClaimReceiptItem[] GetPHClaimReceiptItems(string userName, string password, string requestKey)
         {
             EClaimsService.PHClaimReceiptItem[] response = Task.Run(async () =>
@@ -578,7 +578,7 @@ namespace ZenmeDor.Implementations
             PHClaimReceiptItem[] result = ObjectTranslator.TranslateResponsePHClaimReceiptItem(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public ClaimReceiptHeader[] GetPHClaimReceiptHeader(string userName, string password, string requestKey)
         {
             EClaimsService.ClaimReceiptHeader[] response = Task.Run(async () =>
@@ -618,7 +618,7 @@ namespace ZenmeDor.Implementations
         /// <summary>
         /// Code-list lookups such as this one take only userName and password, with no requestKey.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public CaseRates[] GetCaseRate(string userName, string password)
         {
             EClaimsService.CaseRates[] response = Task.Run(async () =>
@@ -630,7 +630,7 @@ namespace ZenmeDor.Implementations
 
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Diagnostic[] GetDiagnosticTypeList(string userName, string password)
         {
             EClaimsService.Diagnostic[] response = Task.Run(async () =>
@@ -641,7 +641,7 @@ namespace ZenmeDor.Implementations
             Diagnostic[] result = ObjectTranslator.TranslateResponseDiagnostic(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public PatientDisposition[] GetPatientDisposition(string userName, string password)
         {
             EClaimsService.PatientDisposition[] response = Task.Run(async () =>
@@ -653,7 +653,7 @@ namespace ZenmeDor.Implementations
 
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public BenefitCode[] GetBenefitCodeList(string userName, string password)
         {
             EClaimsService.BenefitCode[] response = Task.Run(async () =>
@@ -665,7 +665,7 @@ namespace ZenmeDor.Implementations
 
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public MemberType[] GetMembershipType(string userName, string password)
         {
             EClaimsService.MemberType[] response = Task.Run(async () =>
@@ -677,7 +677,7 @@ namespace ZenmeDor.Implementations
 
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public DocumentType[] GetPHDocumentType(string userName, string password)
         {
             EClaimsService.DocumentType[] response = Task.Run(async () =>
@@ -689,7 +689,7 @@ namespace ZenmeDor.Implementations
 
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public Relationship[] GetRelationshipList(string userName, string password)
         {
             EClaimsService.Relationship[] response = Task.Run(async () =>
@@ -732,7 +732,7 @@ namespace ZenmeDor.Implementations
         /// This string array comes back untranslated, unlike SaveIsClaimReady, which passes its
         /// string array through a translator.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public string[] GetHMOType(string userName, string password)
         {
             string[] response = Task.Run(async () =>
@@ -759,7 +759,7 @@ namespace ZenmeDor.Implementations
         /// This reuses the ClaimSupportDoc response translator. A change to the shape of support
         /// documents affects both this method and GetClaimSupportDocs.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public ClaimSupportDocResponse[] GetResubmitClaimSupportDocs(string userName, string password, string requestKey)
         {
             EClaimsService.ClaimSupportDoc[] response = Task.Run(async () =>
@@ -769,7 +769,7 @@ namespace ZenmeDor.Implementations
             ClaimSupportDocResponse[] result = ObjectTranslator.TranslateResponseClaimSupportDoc(response);
             return result;
         }
-        [return: MarshalAs(UnmanagedType.AsAny)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public ReturnClaimDetails[] ReturnedClaimDetail(string userName, string password, string requestKey)
         {
             EClaimsService.ReturnClaimDetails[] response = Task.Run(async () =>

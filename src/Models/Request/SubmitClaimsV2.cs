@@ -13,10 +13,9 @@ namespace ZenmeDor.Models.Request
         public String Username { get; set; }
         public String Password { get; set; }
         /// <summary>
-        /// AsAny on the getter lets the array marshal to COM clients as whatever type the caller
-        /// expects at run time.
+        /// The getter marshals the array to COM clients as a SAFEARRAY of strings.
         /// </summary>
-        public String[] ClaimNumber { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public String[] ClaimNumber { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
         public String TransmittalNo { get; set; }
         public String TotalClaims { get; set; }
     }

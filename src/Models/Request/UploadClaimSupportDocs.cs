@@ -10,10 +10,10 @@ namespace ZenmeDor.Models.Request
     public class UploadClaimSupportDocs
     {
         /// <summary>
-        /// AsAny lets the byte array be returned to COM clients without a fixed marshal type; a
+        /// The byte array is returned to COM clients as a SAFEARRAY of bytes; a
         /// null array means no file content.
         /// </summary>
-        public Byte[] MemoStream { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public Byte[] MemoStream { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
         public String FileName { get; set; }
         public String ClaimNumber { get; set; }
         public String MLUserName { get; set; }

@@ -14,9 +14,9 @@ namespace ZenmeDor.Models.Response
         public string ItemDescription { get; set; }
         public string EffectivityDate { get; set; }
         /// <summary>
-        /// Marshalled with AsAny for COM; the array may hold several amount rows for one case rate.
+        /// Marshalled as a SAFEARRAY for COM; the array may hold several amount rows for one case rate.
         /// </summary>
-        public CaseRateAmount[] Amount { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public CaseRateAmount[] Amount { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
     }
 
     /// <summary>

@@ -10,18 +10,18 @@ namespace ZenmeDor.Models.Response
     public class ClaimStatus
     {
         /// <summary>
-        /// The getter's return value is marshalled as AsAny for COM callers; the other arrays in
-        /// this class are marshalled the same way.
+        /// The getter's return value is marshalled as a SAFEARRAY for COM callers; the other arrays
+        /// in this class are marshalled the same way.
         /// </summary>
-        public ClaimInProcess[] ClaimInProcess { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public ClaimInProcess[] ClaimInProcess { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
 
-        public ClaimReturn[] ClaimReturn { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public ClaimReturn[] ClaimReturn { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
 
-        public ClaimDenied[] ClaimDenied { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public ClaimDenied[] ClaimDenied { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
 
-        public ClaimVoucher[] ClaimVoucher { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public ClaimVoucher[] ClaimVoucher { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
 
-        public ClaimSeriesNotFound[] ClaimSeriesNotFound { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public ClaimSeriesNotFound[] ClaimSeriesNotFound { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
 
     }
 

@@ -16,10 +16,10 @@ namespace ZenmeDor.Models.Response
         public string ReceivedDate { get; set; }
         public string XML { get; set; }
         /// <summary>
-        /// The getter's return value is marshalled as AsAny, the same way as the arrays in
+        /// The getter's return value is marshalled as a SAFEARRAY, the same way as the arrays in
         /// ClaimStatus.
         /// </summary>
-        public PHClaimSeriesNoDetails[] PHClaimDetails { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public PHClaimSeriesNoDetails[] PHClaimDetails { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
     }
 
     /// <summary>

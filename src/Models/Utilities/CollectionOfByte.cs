@@ -10,8 +10,8 @@ namespace ZenmeDor.Models.Utilities
     public class CollectionOfByte
     {
         /// <summary>
-        /// The getter's return is marshalled with UnmanagedType.AsAny for COM callers.
+        /// The getter's return is marshalled as a SAFEARRAY for COM callers.
         /// </summary>
-        public Byte[] MemoStream { [return: MarshalAs(UnmanagedType.AsAny)] get; set; }
+        public Byte[] MemoStream { [return: MarshalAs(UnmanagedType.SafeArray)] get; set; }
     }
 }
