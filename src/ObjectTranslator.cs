@@ -837,7 +837,7 @@ namespace ZenmeDor
         /// The claim number, transmittal number and total claim count are passed through without
         /// any check against one another.
         /// </summary>
-        public static EClaimsService.SubmitClaimsV2 TranslateRequestSubmiClaimV2(Models.Request.SubmitClaimsV2 request)
+        public static EClaimsService.SubmitClaimsV2 TranslateRequestSubmitClaimV2(Models.Request.SubmitClaimsV2 request)
         {
             EClaimsService.SubmitClaimsV2 _response = new EClaimsService.SubmitClaimsV2
             {

@@ -287,7 +287,7 @@ namespace ZenmeDor.Implementations
         {
             string response = Task.Run(async () =>
             {
-                return await _serviceClient.SubmitClaimV1Async(ObjectTranslator.TranslateRequestSubmiClaimV2(param));
+                return await _serviceClient.SubmitClaimV1Async(ObjectTranslator.TranslateRequestSubmitClaimV2(param));
             }).Result;
             return response;
         }
@@ -295,7 +295,7 @@ namespace ZenmeDor.Implementations
         {
             string response = Task.Run(async () =>
             {
-                return await _serviceClient.SubmitClaimV2Async(ObjectTranslator.TranslateRequestSubmiClaimV2(param));
+                return await _serviceClient.SubmitClaimV2Async(ObjectTranslator.TranslateRequestSubmitClaimV2(param));
             }).Result;
             return response;
         }
