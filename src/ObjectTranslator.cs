@@ -1805,18 +1805,18 @@ namespace ZenmeDor
         }
 
         /// <summary>
-        /// This needs a non-null servicemodel. It reports how many documents were resubmitted for a
+        /// This needs a non-null serviceModel. It reports how many documents were resubmitted for a
         /// claim, by whom and when.
         /// </summary>
-        public static Models.Response.IsAlreadyReSubmitted TranslateIsAlreadySubmitted(EClaimsService.IsAlreadyReSubmitted servicemodel)
+        public static Models.Response.IsAlreadyReSubmitted TranslateIsAlreadyReSubmitted(EClaimsService.IsAlreadyReSubmitted serviceModel)
         {
             Models.Response.IsAlreadyReSubmitted _response = new Models.Response.IsAlreadyReSubmitted
             {
-                ClaimNo = servicemodel.ClaimNo,
-                NoOfDocumentSubmitted = servicemodel.NoOfDocumentSubmitted,
-                ReSubmitBy = servicemodel.ReSubmitBy,
-                DateResubmit = servicemodel.DateResubmit,
-                Remarks = servicemodel.Remarks
+                ClaimNo = serviceModel.ClaimNo,
+                NoOfDocumentSubmitted = serviceModel.NoOfDocumentSubmitted,
+                ReSubmitBy = serviceModel.ReSubmitBy,
+                DateResubmit = serviceModel.DateResubmit,
+                Remarks = serviceModel.Remarks
             };
 
             return _response;

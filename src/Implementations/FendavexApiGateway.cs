@@ -741,17 +741,13 @@ namespace ZenmeDor.Implementations
             }).Result;
             return response;
         }
-        /// <summary>
-        /// The service type IsAlreadyReSubmitted is converted by TranslateIsAlreadySubmitted.
-        /// Despite the different spelling, that is the translator used for this result.
-        /// </summary>
         public IsAlreadyReSubmitted IsAlreadyResubmitted(string userName, string password, string requestKey)
         {
             EClaimsService.IsAlreadyReSubmitted response = Task.Run(async () =>
             {
                 return await _serviceClient.IsAlreadyResubmittedAsync(userName, password, requestKey);
             }).Result;
-            IsAlreadyReSubmitted result = ObjectTranslator.TranslateIsAlreadySubmitted(response);
+            IsAlreadyReSubmitted result = ObjectTranslator.TranslateIsAlreadyReSubmitted(response);
 
             return result;
         }
