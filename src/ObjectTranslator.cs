@@ -36,16 +36,16 @@ namespace ZenmeDor
         /// token that goes out and back keeps every value, so a field added to one method must also
         /// be added to the other.
         /// </summary>
-        public static EClaimsService.APIAccessToken TranslateRequestAccessToken(Models.Response.APIAccessToken serviceModel)
+        public static EClaimsService.APIAccessToken TranslateRequestAccessToken(Models.Response.APIAccessToken token)
         {
             EClaimsService.APIAccessToken _request = new EClaimsService.APIAccessToken
             {
-                AccessToken = serviceModel.AccessToken,
-                TokenType = serviceModel.TokenType,
-                ExpiresIn = serviceModel.ExpiresIn,
-                UserName = serviceModel.UserName,
-                Issued = serviceModel.Issued,
-                Expires = serviceModel.Expires
+                AccessToken = token.AccessToken,
+                TokenType = token.TokenType,
+                ExpiresIn = token.ExpiresIn,
+                UserName = token.UserName,
+                Issued = token.Issued,
+                Expires = token.Expires
             };
 
             return _request;
@@ -58,16 +58,16 @@ namespace ZenmeDor
         /// matches the EClaimsService mapping, so keep the two in step when the token shape
         /// changes.
         /// </summary>
-        public static CalraVoDbService.APIAccessToken TranslateGarvenexDbRequestAccessToken(Models.Response.APIAccessToken serviceModel)
+        public static CalraVoDbService.APIAccessToken TranslateGarvenexDbRequestAccessToken(Models.Response.APIAccessToken token)
         {
             CalraVoDbService.APIAccessToken _response = new CalraVoDbService.APIAccessToken
             {
-                AccessToken = serviceModel.AccessToken,
-                TokenType = serviceModel.TokenType,
-                ExpiresIn = serviceModel.ExpiresIn,
-                UserName = serviceModel.UserName,
-                Issued = serviceModel.Issued,
-                Expires = serviceModel.Expires
+                AccessToken = token.AccessToken,
+                TokenType = token.TokenType,
+                ExpiresIn = token.ExpiresIn,
+                UserName = token.UserName,
+                Issued = token.Issued,
+                Expires = token.Expires
             };
 
             return _response;
