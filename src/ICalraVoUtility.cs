@@ -17,6 +17,6 @@ namespace ZenmeDor
         /// <summary>
         /// The array is passed by reference so the shortened copy replaces the caller's variable.
         /// </summary>
-        [DispId(1)][return: MarshalAs(UnmanagedType.AsAny)] void RemoveFromArray(int index, ref CollectionOfByte[] collections);
+        [DispId(1)]void RemoveFromArray(int index, ref CollectionOfByte[] collections);
     }
 }

@@ -21,7 +21,6 @@ namespace ZenmeDor.Implementations
             return ms.ToArray();
         }
 
-        [return: MarshalAs(UnmanagedType.AsAny)]
         public void RemoveFromArray(int index, ref CollectionOfByte[] collections)
         {
             // Copies into a list so one element can be removed; the caller's array reference is
