@@ -15,26 +15,25 @@ namespace ZenmeDor.Implementations
         [return: MarshalAs(UnmanagedType.SafeArray)]
         public byte[] ReadFileToByte(string filePath)
         {
-            // Returns a copy of the file bytes; a missing or unreadable path throws the
-            // File.ReadAllBytes exception back to the COM caller.
-            var ms = new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filePath));
-            return ms.ToArray();
+            // A missing or unreadable path throws the File.ReadAllBytes exception back to the COM
+            // caller.
+            return System.IO.File.ReadAllBytes(filePath);
         }
 
         public void RemoveFromArray(int index, ref CollectionOfByte[] collections)
         {
             // Copies into a list so one element can be removed; the caller's array reference is
             // replaced, not resized.
-            List<CollectionOfByte> datal = new List<CollectionOfByte>();
+            List<CollectionOfByte> items = new List<CollectionOfByte>();
             foreach (var item in collections)
             {
-                datal.Add(item);
+                items.Add(item);
             }
             // An index outside 0 to length minus one throws ArgumentOutOfRangeException and leaves
             // collections unchanged.
-            datal.RemoveAt(index);
+            items.RemoveAt(index);
 
-            collections = datal.ToArray();
+            collections = items.ToArray();
         }
     }
 }
